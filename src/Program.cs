@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using HazardMapCore.Entity;
-using HazardMapCore.Extension;
 using HazardMapCore.Common;
 using HazardMapCore.Utility;
 using HazardMapCore.Entity.Config;
 using HazardMapCore.Setting;
-using HazardMapCore.Entity.Setting;
 using HazardMapCore.Config;
 
 namespace HazardMap

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace HazardMapCore.View
+{
+    public class MainForm : Form
+    {
+        public MainForm()
+        {
+            Text = "HazardMap";
+        }
+    }
+}
